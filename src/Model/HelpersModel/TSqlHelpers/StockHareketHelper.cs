@@ -151,7 +151,7 @@ select @RId = RId, @RStockId = RStockId, @RGirisDepoId = RGirisDepoId , @RCikisD
                 var StockBak = await ModelEntity.ToStokBakiye();
                 var StockBakInsert = DatabaseCommandHelper.TakeInsertCommand(StockBak, false).Replace("@Bakiye", "-1 * @OldBakiye").Replace("@StockId", "@RStockId"); ;
                 StockBakInsert = StockBakInsert.Replace("@Guid", "NEWID()");
-                StockBakInsert = StockBakInsert.Replace("OUTPUT deleted.Id", "");
+                StockBakInsert = StockBakInsert.Replace("OUTPUT Inserted.Id", "");
                 StringBuilder sb = new();
                 sb.AppendFormat(StockHareketHelper.StockBakiyeInsertCommand, StockHarInsert, StockBakInsert);
                 // Rewrites the count query after formatting; the text has to match the template

@@ -1,0 +1,10 @@
+using Telvenor.Model.General;
+
+namespace GalbeLor.Customer.Model;
+
+/// <summary>
+/// Customer card.
+/// </summary>
+public class CustomerMaster : ModelBase
+{
+}

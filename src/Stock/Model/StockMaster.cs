@@ -1,0 +1,10 @@
+using Telvenor.Model.General;
+
+namespace GalbeLor.Stock.Model;
+
+/// <summary>
+/// Stock card.
+/// </summary>
+public class StockMaster : ModelBase
+{
+}
