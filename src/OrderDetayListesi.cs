@@ -114,7 +114,7 @@ public class OrderDetayListesi
         }
 
         /// <summary>
-        /// Set once cleanup has run, so later Dispose calls and the finalizer return at once.
+        /// Set once cleanup has run, so later Dispose calls return at once.
         /// </summary>
         private bool disposed = false;
         public string label { get; set; }
@@ -133,11 +133,12 @@ public class OrderDetayListesi
         }
 
         /// <summary>
-        /// Unlike the data class, this does not check disposing, so the finalizer path runs Cleanup
-        /// as well.
+        /// Like the data class, the finalizer passes false and returns here, so only an explicit
+        /// Dispose releases children and data that may still be used elsewhere.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
+            if (!disposing) return;
             Cleanup();
         }
 

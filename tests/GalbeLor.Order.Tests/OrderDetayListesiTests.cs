@@ -45,6 +45,26 @@ public class OrderDetayListesiTests
         Assert.Null(data.stockListesi);
     }
 
+    private class FinalizedNode : OrderMasterDetayListesi
+    {
+        public void RunFinalizer() => Dispose(false);
+    }
+
+    [Fact]
+    public void The_finalizer_path_of_an_order_node_leaves_its_children_and_data_alone()
+    {
+        var birim = new CountedBirim();
+        var detay = new CountedDetay();
+        var node = new FinalizedNode { children = new List<StockBirim> { birim } };
+        node.data!.stockListesi = new List<OrderMasterDetay> { detay };
+
+        node.RunFinalizer();
+
+        Assert.Equal(0, birim.Disposed);
+        Assert.Equal(0, detay.Disposed);
+        Assert.NotNull(node.data.stockListesi);
+    }
+
     [Fact]
     public void New_nodes_start_with_data_and_the_tree_defaults()
     {

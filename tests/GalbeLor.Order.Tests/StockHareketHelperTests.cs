@@ -11,6 +11,9 @@ public class StockHareketHelperTests
     private static string BalanceInsert(string batch) =>
         batch.Split('\n').Single(line => line.Contains("INSERT INTO TblStockBakiye"));
 
+    private static string CountQuery(string batch) =>
+        batch.Split('\n').Single(line => line.StartsWith("SELECT @Count")).TrimEnd();
+
     private static int OutputCount(string batch) => batch.Split("OUTPUT").Length - 1;
 
     [Fact]
@@ -21,7 +24,9 @@ public class StockHareketHelperTests
         Assert.Contains("INSERT INTO TblStockHareket", batch);
         Assert.Contains("OUTPUT Inserted.Id, Inserted.StockId,Inserted.GirisDepoId,Inserted.CikisDepoId, 0,Inserted.Miktar INTO @Updated", batch);
         Assert.DoesNotContain("@Guid", batch);
-        Assert.Contains("-1 * @OldBakiye", BalanceInsert(batch));
+        Assert.Contains("VALUES (@NewMiktar, @StockId, NEWID())", BalanceInsert(batch));
+        Assert.Contains("SET Bakiye = Bakiye - (@OldMiktar)", batch);
+        Assert.Contains("SET Bakiye = Bakiye + (@NewMiktar)", batch);
         Assert.Equal(1, OutputCount(batch));
         Assert.EndsWith("SELECT ISNULL(@RId,0)", batch.TrimEnd());
     }
@@ -33,7 +38,7 @@ public class StockHareketHelperTests
 
         Assert.Contains("UPDATE TblStockHareket SET", batch);
         Assert.Contains("OUTPUT Inserted.Id, Inserted.StockId,Inserted.GirisDepoId,Inserted.CikisDepoId, Deleted.Miktar,Inserted.Miktar INTO @Updated WHERE Id = @Id", batch);
-        Assert.Contains("NEWID()", BalanceInsert(batch));
+        Assert.Contains("VALUES (@NewMiktar, @StockId, NEWID())", BalanceInsert(batch));
         Assert.Equal(1, OutputCount(batch));
     }
 
@@ -44,11 +49,12 @@ public class StockHareketHelperTests
 
         Assert.Contains("DELETE FROM TblStockHareket OUTPUT deleted.Id, deleted.StockId,deleted.GirisDepoId,deleted.CikisDepoId, Deleted.Miktar,0 INTO @Updated WHERE Id = @Id", batch);
         var balance = BalanceInsert(batch);
-        Assert.Contains("-1 * @OldBakiye", balance);
+        Assert.Contains("-1 * @OldMiktar", balance);
         Assert.Contains("@RStockId", balance);
         Assert.DoesNotContain("@StockId", balance);
         Assert.Contains("NEWID()", balance);
         Assert.Equal(1, OutputCount(batch));
+        Assert.Equal("SELECT @Count = COUNT(Id) FROM TblStockBakiye where StockId = @RStockId AND @RCikisDepoId = RCikisDepoId AND  Yil = @Yil", CountQuery(batch));
     }
 
     [Fact]

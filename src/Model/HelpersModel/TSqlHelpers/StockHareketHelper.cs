@@ -48,12 +48,12 @@ BEGIN
 	--UPDATE BAKIYE
     IF @RStockId > 0
     BEGIN
-        UPDATE TblStockBakiye  SET Bakiye = Bakiye - (@OldBakiye),Revizyon = Revizyon + 1 WHERE StockId = @RStockId AND @RCikisDepoId = RCikisDepoId;
+        UPDATE TblStockBakiye  SET Bakiye = Bakiye - (@OldMiktar),Revizyon = Revizyon + 1 WHERE StockId = @RStockId AND @RCikisDepoId = RCikisDepoId;
     END
 
     IF @RStockId > 0
     BEGIN
-        UPDATE TblStockBakiye  SET Bakiye = Bakiye + (@NewBakiye),Revizyon = Revizyon + 1 WHERE StockId = @RStockId  AND @RGirisDepoId = RGirisDepoId;
+        UPDATE TblStockBakiye  SET Bakiye = Bakiye + (@NewMiktar),Revizyon = Revizyon + 1 WHERE StockId = @RStockId  AND @RGirisDepoId = RGirisDepoId;
     END
 END
 SELECT ISNULL(@RId,0)
@@ -120,8 +120,8 @@ select @RId = RId, @RStockId = RStockId, @RGirisDepoId = RGirisDepoId , @RCikisD
             // The Guid is generated in SQL, so no @Guid parameter has to be supplied.
             StockHarInsert = StockHarInsert.Replace("@Guid", "NEWID()");
             var StockBak = await ToStokBakiye(ModelEntity);
-            // The balance insert sends -1 * @OldBakiye in place of @Bakiye.
-            var StockBakInsert = DatabaseCommandHelper.TakeInsertCommand(StockBak, false).Replace("@Bakiye", "-1 * @OldBakiye");
+            // The balance insert sends the movement's new quantity, @NewMiktar, in place of @Bakiye.
+            var StockBakInsert = DatabaseCommandHelper.TakeInsertCommand(StockBak, false).Replace("@Bakiye", "@NewMiktar");
             StockBakInsert = StockBakInsert.Replace("@Guid", "NEWID()");
             // The OUTPUT is removed so the balance insert returns no rows of its own; the batch
             // ends with SELECT ISNULL(@RId,0).
@@ -135,7 +135,7 @@ select @RId = RId, @RStockId = RStockId, @RGirisDepoId = RGirisDepoId , @RCikisD
             {
                 var StockHarInsert = DatabaseCommandHelper.TakeUpdateCommand(ModelEntity).Replace("OUTPUT Inserted.Id", "OUTPUT Inserted.Id, Inserted.StockId,Inserted.GirisDepoId,Inserted.CikisDepoId, Deleted.Miktar,Inserted.Miktar INTO @Updated");
                 var StockBak = await ModelEntity.ToStokBakiye();
-                var StockBakInsert = DatabaseCommandHelper.TakeInsertCommand(StockBak, false);
+                var StockBakInsert = DatabaseCommandHelper.TakeInsertCommand(StockBak, false).Replace("@Bakiye", "@NewMiktar");
                 StockBakInsert = StockBakInsert.Replace("@Guid", "NEWID()");
                 StockBakInsert = StockBakInsert.Replace("OUTPUT Inserted.Id", "");
                 StringBuilder sb = new();
@@ -149,14 +149,14 @@ select @RId = RId, @RStockId = RStockId, @RGirisDepoId = RGirisDepoId , @RCikisD
                 // used by insert and update.
                 var StockHarInsert = DatabaseCommandHelper.TakeDeleteCommand(ModelEntity).Replace("OUTPUT deleted.Id", "OUTPUT deleted.Id, deleted.StockId,deleted.GirisDepoId,deleted.CikisDepoId, Deleted.Miktar,0 INTO @Updated");
                 var StockBak = await ModelEntity.ToStokBakiye();
-                var StockBakInsert = DatabaseCommandHelper.TakeInsertCommand(StockBak, false).Replace("@Bakiye", "-1 * @OldBakiye").Replace("@StockId", "@RStockId"); ;
+                var StockBakInsert = DatabaseCommandHelper.TakeInsertCommand(StockBak, false).Replace("@Bakiye", "-1 * @OldMiktar").Replace("@StockId", "@RStockId"); ;
                 StockBakInsert = StockBakInsert.Replace("@Guid", "NEWID()");
                 StockBakInsert = StockBakInsert.Replace("OUTPUT Inserted.Id", "");
                 StringBuilder sb = new();
                 sb.AppendFormat(StockHareketHelper.StockBakiyeInsertCommand, StockHarInsert, StockBakInsert);
                 // Rewrites the count query after formatting; the text has to match the template
                 // exactly, spaces included, or nothing is replaced.
-                sb.Replace("SELECT @Count = COUNT(Id) FROM TblStockBakiye where StockId = @StockId AND Yil = @Yil", "SELECT @Count = COUNT(Id) FROM TblStockBakiye where StockId = @RStockId AND and DepoId = @RCikisDepoId AND  Yil = @Yil");
+                sb.Replace("SELECT @Count = COUNT(Id) FROM TblStockBakiye where StockId  = @StockId AND Yil = @Yil  AND @RGirisDepoId = RGirisDepoId", "SELECT @Count = COUNT(Id) FROM TblStockBakiye where StockId = @RStockId AND @RCikisDepoId = RCikisDepoId AND  Yil = @Yil");
                 return sb.ToString();
             }
 
