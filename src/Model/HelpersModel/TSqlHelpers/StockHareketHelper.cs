@@ -133,13 +133,13 @@ select @RId = RId, @RStockId = RStockId, @RGirisDepoId = RGirisDepoId , @RCikisD
         public static async Task<string> UpdateWithBakiye<T>(this T ModelEntity)
             where T : StockHareket
             {
-                var StockHarInsert = DatabaseCommandHelper.TakeUpdateCommand(ModelEntity).Replace("OUTPUT Inserted.Id", "OUTPUT Inserted.Id, Inserted.StockId,Inserted.GirisDepoId,Inserted.CikisDepoId, Deleted.Miktar,Inserted.Miktar INTO @Updated");
+                var StockHarUpdate = DatabaseCommandHelper.TakeUpdateCommand(ModelEntity).Replace("OUTPUT Inserted.Id", "OUTPUT Inserted.Id, Inserted.StockId,Inserted.GirisDepoId,Inserted.CikisDepoId, Deleted.Miktar,Inserted.Miktar INTO @Updated");
                 var StockBak = await ModelEntity.ToStokBakiye();
                 var StockBakInsert = DatabaseCommandHelper.TakeInsertCommand(StockBak, false).Replace("@Bakiye", "@NewMiktar");
                 StockBakInsert = StockBakInsert.Replace("@Guid", "NEWID()");
                 StockBakInsert = StockBakInsert.Replace("OUTPUT Inserted.Id", "");
                 StringBuilder sb = new();
-                sb.AppendFormat(StockHareketHelper.StockBakiyeInsertCommand, StockHarInsert, StockBakInsert);
+                sb.AppendFormat(StockHareketHelper.StockBakiyeInsertCommand, StockHarUpdate, StockBakInsert);
                 return sb.ToString();
             }
         public static async Task<string> DeleteWithBakiye<T>(this T ModelEntity)
@@ -147,13 +147,13 @@ select @RId = RId, @RStockId = RStockId, @RGirisDepoId = RGirisDepoId , @RCikisD
             {
                 // The match is on lowercase "OUTPUT deleted.Id" here, unlike the Inserted casing
                 // used by insert and update.
-                var StockHarInsert = DatabaseCommandHelper.TakeDeleteCommand(ModelEntity).Replace("OUTPUT deleted.Id", "OUTPUT deleted.Id, deleted.StockId,deleted.GirisDepoId,deleted.CikisDepoId, Deleted.Miktar,0 INTO @Updated");
+                var StockHarDelete = DatabaseCommandHelper.TakeDeleteCommand(ModelEntity).Replace("OUTPUT deleted.Id", "OUTPUT deleted.Id, deleted.StockId,deleted.GirisDepoId,deleted.CikisDepoId, Deleted.Miktar,0 INTO @Updated");
                 var StockBak = await ModelEntity.ToStokBakiye();
-                var StockBakInsert = DatabaseCommandHelper.TakeInsertCommand(StockBak, false).Replace("@Bakiye", "-1 * @OldMiktar").Replace("@StockId", "@RStockId"); ;
+                var StockBakInsert = DatabaseCommandHelper.TakeInsertCommand(StockBak, false).Replace("@Bakiye", "-1 * @OldMiktar").Replace("@StockId", "@RStockId");
                 StockBakInsert = StockBakInsert.Replace("@Guid", "NEWID()");
                 StockBakInsert = StockBakInsert.Replace("OUTPUT Inserted.Id", "");
                 StringBuilder sb = new();
-                sb.AppendFormat(StockHareketHelper.StockBakiyeInsertCommand, StockHarInsert, StockBakInsert);
+                sb.AppendFormat(StockHareketHelper.StockBakiyeInsertCommand, StockHarDelete, StockBakInsert);
                 // Rewrites the count query after formatting; the text has to match the template
                 // exactly, spaces included, or nothing is replaced.
                 sb.Replace("SELECT @Count = COUNT(Id) FROM TblStockBakiye where StockId  = @StockId AND Yil = @Yil  AND @RGirisDepoId = RGirisDepoId", "SELECT @Count = COUNT(Id) FROM TblStockBakiye where StockId = @RStockId AND @RCikisDepoId = RCikisDepoId AND  Yil = @Yil");
@@ -174,17 +174,17 @@ select @RId = RId, @RStockId = RStockId, @RGirisDepoId = RGirisDepoId , @RCikisD
         public static async Task<string> UpdateWithNoBakiye<T>(this T ModelEntity)
         where T : StockHareket
             {
-                var StockHarInsert = DatabaseCommandHelper.TakeUpdateCommand(ModelEntity).Replace("OUTPUT Inserted.Id","OUTPUT Inserted.Id, Inserted.StockId,Inserted.GirisDepoId,Inserted.CikisDepoId, Deleted.Miktar,Inserted.Miktar INTO @Updated");
+                var StockHarUpdate = DatabaseCommandHelper.TakeUpdateCommand(ModelEntity).Replace("OUTPUT Inserted.Id","OUTPUT Inserted.Id, Inserted.StockId,Inserted.GirisDepoId,Inserted.CikisDepoId, Deleted.Miktar,Inserted.Miktar INTO @Updated");
                 StringBuilder sb = new();
-                sb.AppendFormat(StockHareketHelper.StockHareketInsertCommand, StockHarInsert);
+                sb.AppendFormat(StockHareketHelper.StockHareketInsertCommand, StockHarUpdate);
                 return await Task.FromResult(sb.ToString());
             }
         public static async Task<string> DeleteWithNoBakiye<T>(this T ModelEntity)
         where T : StockHareket
             {
-                var StockHarInsert = DatabaseCommandHelper.TakeDeleteCommand(ModelEntity).Replace("OUTPUT deleted.Id", "OUTPUT deleted.Id, deleted.StockId,deleted.GirisDepoId,deleted.CikisDepoId, Deleted.Miktar,0 INTO @Updated");
+                var StockHarDelete = DatabaseCommandHelper.TakeDeleteCommand(ModelEntity).Replace("OUTPUT deleted.Id", "OUTPUT deleted.Id, deleted.StockId,deleted.GirisDepoId,deleted.CikisDepoId, Deleted.Miktar,0 INTO @Updated");
                 StringBuilder sb = new();
-                sb.AppendFormat(StockHareketHelper.StockHareketInsertCommand, StockHarInsert);
+                sb.AppendFormat(StockHareketHelper.StockHareketInsertCommand, StockHarDelete);
                 return await Task.FromResult(sb.ToString());
 
             }
